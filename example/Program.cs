@@ -33,8 +33,8 @@ namespace Example
         private static string KindOf(RealDevice input)
         {
             if (input == RealDevice.NONE) return "none";
-            if ((int)input < 100) return "button";
-            if ((int)input < 500) return "axis";
+            if (input < RealDevice.AXIS0_X) return "button";
+            if (input < RealDevice.KEYCODE) return "axis";
             if (input < RealDevice.XST1_X) return "key";
             return "stick";
         }
